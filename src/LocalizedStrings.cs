@@ -87,6 +87,7 @@ namespace CSO2_ComboLauncher
             lStrings.Add(new KeyValuePair<string, string>("UNINSTALL_NET", "english"), "Uninstall the network adapter...");
             lStrings.Add(new KeyValuePair<string, string>("REINSTALL_VPNFILES", "english"), "Reinstall the openVPN file...");
             lStrings.Add(new KeyValuePair<string, string>("GET_LAUNCHER", "english"), "Get a new launcher.exe ...");
+            lStrings.Add(new KeyValuePair<string, string>("GET_ARIA2", "english"), "Reinstall aria2 ...");
             lStrings.Add(new KeyValuePair<string, string>("INSTALL_NET", "english"), "Install the network adapter...");
 
             lStrings.Add(new KeyValuePair<string, string>("EMPTY_NAME", "english"), "Can not start the game with an empty name!");
