@@ -396,9 +396,9 @@ namespace CSO2_ComboLauncher
             lStrings.Add(new KeyValuePair<string, string>("AUTO_CHECK_11", "tchinese"), "沒有少掉關鍵的pkg文件? ...");
             lStrings.Add(new KeyValuePair<string, string>("AUTO_CHECK_DONE", "tchinese"), "自我檢查已經好了!");
             // Runs after every entry is added. The match uses the exact, case-sensitive name of
-            // CurrentCulture, which is the formatting culture rather than the UI culture. Names
-            // not listed, such as "zh" on its own or any non-Chinese culture, keep "english".
-            switch (System.Threading.Thread.CurrentThread.CurrentCulture.Name)
+            // CurrentUICulture, which is the display language rather than the formatting culture.
+            // Names not listed, such as "zh" on its own or any non-Chinese culture, keep "english".
+            switch (System.Threading.Thread.CurrentThread.CurrentUICulture.Name)
             {
                 // Mainland, Singapore and the generic Hans name all use Simplified Chinese.
                 case "zh-CN":

@@ -41,7 +41,7 @@ namespace CSO2_ComboLauncher
         [InlineData("en-US", "english")]
         public void InitPicksLanguageFromCulture(string culture, string expected)
         {
-            CultureInfo saved = Thread.CurrentThread.CurrentCulture;
+            CultureInfo saved = Thread.CurrentThread.CurrentUICulture;
             AppDomain domain = AppDomain.CreateDomain(culture, null, AppDomain.CurrentDomain.SetupInformation);
             try
             {
@@ -52,14 +52,14 @@ namespace CSO2_ComboLauncher
             finally
             {
                 AppDomain.Unload(domain);
-                Thread.CurrentThread.CurrentCulture = saved;
+                Thread.CurrentThread.CurrentUICulture = saved;
             }
         }
 
         static void InitUnderCulture()
         {
             AppDomain domain = AppDomain.CurrentDomain;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo((string)domain.GetData("culture"));
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo((string)domain.GetData("culture"));
             LocalizedStrings.InitLocalizedStrings();
             domain.SetData("localLang", LocalizedStrings.localLang);
         }
